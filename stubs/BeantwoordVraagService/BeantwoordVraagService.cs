@@ -3,6 +3,7 @@
 // (IngeschrevenPersoon[] written by XmlSerializer), hosted with WCF's ServiceHost and BasicHttpBinding.
 namespace Stuf4Agent.Telsalix.StufPilot.SoapAgent.Stubs {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.ServiceModel;
@@ -122,7 +123,7 @@ namespace Stuf4Agent.Telsalix.StufPilot.SoapAgent.Stubs {
             return string.Equals(waarde, vraag, StringComparison.OrdinalIgnoreCase);
         }
         
-        private static IngeschrevenPersoonBeperkt[] Beperkt(System.Collections.Generic.IEnumerable<IngeschrevenPersoon> personen) {
+        private static IngeschrevenPersoonBeperkt[] Beperkt(IEnumerable<IngeschrevenPersoon> personen) {
             return personen.Select(p => new IngeschrevenPersoonBeperkt {
                 burgerservicenummer = p.burgerservicenummer,
                 geslachtsnaam = p.geslachtsnaam,
