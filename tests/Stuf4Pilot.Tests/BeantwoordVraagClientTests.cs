@@ -105,6 +105,14 @@ namespace Stuf4Agent.Telsalix.StufPilot.SoapAgent.Tests {
             AdresBinnenland adres = Assert.IsType<AdresBinnenland>(Assert.Single(jan.verblijfplaatsen).woonadres);
             Assert.Equal("A1", adres.identificatiecodeAdres);
             Assert.Equal(new DateTime(1998, 7, 1), jan.verblijfplaatsen[0].periode.van);
+            Assert.Equal(new object[] { AanduidingNaamgebruik.V, AdellijkeTitelPredikaat.Jonkheer, IndicatieGezag.Item1D }, new object[] { jan.aanduidingNaamgebruik, jan.adellijkeTitelOfPredikaat, jan.indicatieGezag });
+            Assert.Equal(new[] { "3500AA", "Postbus", "1234" }, new[] { jan.correspondentieAdres.postcode, jan.correspondentieAdres.Postadrestype, jan.correspondentieAdres.Postadresnummer });
+            Verblijfstitel titel = Assert.Single(jan.verblijfstitels).verblijfstitel;
+            Assert.Equal(new DateTime(2000, 1, 1), titel.ingangsDatum);
+            Assert.Null(titel.datumEinde);
+            OuderInOnderzoek ouder = Assert.Single(jan.inOnderzoek.ouder);
+            Assert.True(ouder.geslachtsnaamInOnderzoek);
+            Assert.Equal("100000003", ouder.burgerservicenummerOuder);
             
             IngeschrevenPersoon kees = this.client.RaadpleegIngeschrevenPersoon(new RaadpleegIngeschrevenPersoon { burgerservicenummer = "100000003" }).ingeschrevenPersoon;
             Assert.Equal(new DateTime(2019, 11, 2), kees.overlijdensdatum);
