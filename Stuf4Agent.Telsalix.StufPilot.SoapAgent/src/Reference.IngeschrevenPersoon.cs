@@ -60,7 +60,7 @@ namespace Stuf4Agent.Telsalix.StufPilot.SoapAgent {
         private string aanhefAanschrijvingField;
         private string voornamenAanschrijvingField;
         private string geslachtsnaamAanschrijvingField;
-        private AdellijkeTitelPredikaat?adellijkeTitelOfPredikaatField;
+        private AdellijkeTitelPredikaat? adellijkeTitelOfPredikaatField;
         private bool adellijkeTitelOfPredikaatFieldSpecified;
         private string geboorteplaatsField;
         private string geboortelandField;
@@ -157,7 +157,7 @@ namespace Stuf4Agent.Telsalix.StufPilot.SoapAgent {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
-        public AdellijkeTitelPredikaat?adellijkeTitelOfPredikaat {
+        public AdellijkeTitelPredikaat? adellijkeTitelOfPredikaat {
             get {
                 return this.adellijkeTitelOfPredikaatField;
             }
